@@ -1,7 +1,13 @@
 #pragma warning disable 1591
 
+using Android.Runtime;
+using Java.Interop;
+
 using System;
 
+internal delegate void _JniMarshal_PPIII_V(IntPtr jnienv, IntPtr klass, int p0, int p1, int p2);
+internal delegate void _JniMarshal_PPIIIIIL_V(IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, int p4, IntPtr p5);
+internal delegate void _JniMarshal_PPIILIL_V(IntPtr jnienv, IntPtr klass, int p0, int p1, IntPtr p2, int p3, IntPtr p4);
 internal delegate void _JniMarshal_PPIILI_V(IntPtr jnienv, IntPtr klass, int p0, int p1, IntPtr p2, int p3);
 /// <summary>
 /// Object arguments arrive as raw IntPtr handles rather than managed objects, so a handler built on
@@ -173,5 +179,52 @@ namespace Com.Mivolix.Epos2 {
 		/// </summary>
 		[global::Android.Runtime.Register("onConnection", "(Ljava/lang/Object;I)V", "GetOnConnection_Ljava_lang_Object_IHandler:Com.Mivolix.Epos2.IConnectionListenerInvoker, VelteTor")]
 		void OnConnection(global::Java.Lang.Object p0, int p1);
+	}
+
+	[global::Android.Runtime.Register ("com/mivolix/epos2/ConnectionListener", DoNotGenerateAcw=true)]
+	internal partial class IConnectionListenerInvoker : global::Java.Lang.Object, IConnectionListener {
+		static readonly JniPeerMembers _members_com_mivolix_epos2_ConnectionListener = new XAPeerMembers ("com/mivolix/epos2/ConnectionListener", typeof (IConnectionListenerInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members_com_mivolix_epos2_ConnectionListener; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members_com_mivolix_epos2_ConnectionListener.ManagedPeerType; }
+		}
+
+		public IConnectionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static Delegate? cb_onConnection_Ljava_lang_Object_I;
+		static Delegate GetOnConnection_Ljava_lang_Object_IHandler ()
+		{
+			if (cb_onConnection_Ljava_lang_Object_I == null)
+				cb_onConnection_Ljava_lang_Object_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLI_V (n_OnConnection_Ljava_lang_Object_I));
+			return cb_onConnection_Ljava_lang_Object_I;
+		}
+
+		static void n_OnConnection_Ljava_lang_Object_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IConnectionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnConnection (p0, p1);
+		}
+
+		public unsafe void OnConnection (global::Java.Lang.Object p0, int p1)
+		{
+			const string __id = "onConnection.(Ljava/lang/Object;I)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1);
+				_members_com_mivolix_epos2_ConnectionListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
 	}
 }

@@ -49,7 +49,7 @@ namespace Com.Mivolix.Epsonio.Usb
 		}
 
 		[Register (".ctor", "()V", "")]
-		public DevUsb () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DevUsb () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 			// A non-zero handle means the Java object already exists and this peer is being
@@ -108,7 +108,7 @@ namespace Com.Mivolix.Epsonio.Usb
 		}
 
 		[Register ("stop", "()I", "")]
-		public static int Stop ()
+		public static unsafe int Stop ()
 		{
 			const string id = "stop.()I";
 			return _members.StaticMethods.InvokeInt32Method (id, null);

@@ -45,7 +45,7 @@ namespace Com.Mivolix.Epsonio.Usb
 		}
 
 		[Register (".ctor", "()V", "")]
-		public RingBuffer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RingBuffer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 			if (Handle != IntPtr.Zero)

@@ -50,7 +50,7 @@ namespace Com.Mivolix.Epsonio.Usb
 		}
 
 		[Register (".ctor", "()V", "")]
-		public StreamReadThread () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe StreamReadThread () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 			if (Handle != IntPtr.Zero)
@@ -157,7 +157,7 @@ namespace Com.Mivolix.Epsonio.Usb
 		}
 
 		[Register ("stopThread", "()V", "GetStopThreadHandler")]
-		public virtual void StopThread ()
+		public virtual unsafe void StopThread ()
 		{
 			const string id = "stopThread.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (id, this, null);
