@@ -23,27 +23,20 @@ namespace AndroidHost {
 
 	/// <summary>A Java-side object.</summary>
 	public class JObject {
-		public virtual string JavaClassName => Jvm.NameOf (GetType ());
 	}
 
 	/// <summary>The Java object of a managed class (its Java callable wrapper).</summary>
 	public sealed class AcwObject : JObject {
-		readonly string name;
-		public AcwObject (string name) { this.name = name; }
-		public override string JavaClassName => name;
 	}
 
 	/// <summary>A java.lang.Class object.</summary>
 	[JavaClass ("java/lang/Class")]
 	public sealed class JClass : JObject {
-		public JClass (string name) { Name = name; }
-		public string Name { get; }
 	}
 
-	/// <summary>A Java exception thrown by Java-side code.</summary>
+	/// <summary>A java.lang.Exception thrown by Java-side code.</summary>
 	public class JThrowable : System.Exception {
-		public JThrowable (string message, string className = "java/lang/Exception") : base (message) { ClassName = className; }
-		public string ClassName { get; }
+		public JThrowable (string message) : base (message) {}
 	}
 
 	public static unsafe class Jvm {
@@ -91,30 +84,16 @@ namespace AndroidHost {
 				refs.Remove (handle);
 		}
 
-		public static string NameOf (Type javaSideType) =>
-			javaSideType.GetCustomAttribute<JavaClassAttribute> ()?.Name ?? NameOf (javaSideType.BaseType!);
-
-		public static string ClassNameOf (object value) => value switch {
-			string => "java/lang/String",
-			int => "java/lang/Integer",
-			long => "java/lang/Long",
-			bool => "java/lang/Boolean",
-			JObject o => o.JavaClassName,
-			JThrowable t => t.ClassName,
-			Array a => "[" + a.GetType ().GetElementType ()!.Name,
-			_ => "java/lang/Object",
-		};
-
 		/// <summary>The Java-side class registered under a JNI name.</summary>
 		public static Type JavaType (string jniName) =>
 			classes.Value.TryGetValue (jniName, out var type) ? type
 				: throw new InvalidOperationException ($"No Java-side class is registered under {jniName}.");
 
-		public static JClass ClassObject (string jniName) => classObjects.GetOrAdd (jniName, n => new JClass (n));
+		public static JClass ClassObject (string jniName) => classObjects.GetOrAdd (jniName, n => new JClass ());
 
 		/// <summary>Makes the Java object of a managed class that is not a binding.</summary>
 		public static IntPtr NewAcw (string jniName) =>
-			NewRef (classes.Value.TryGetValue (jniName, out var type) ? Activator.CreateInstance (type, true) : new AcwObject (jniName));
+			NewRef (classes.Value.TryGetValue (jniName, out var type) ? Activator.CreateInstance (type, true) : new AcwObject ());
 
 		public static string AcwName (Type managedType) =>
 			managedType.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? "acw/" + managedType.FullName!.Replace ('.', '/');
@@ -184,7 +163,6 @@ namespace AndroidHost {
 					'I' => args [i].i,
 					'J' => args [i].j,
 					'Z' => args [i].z != 0,
-					'D' => args [i].d,
 					_ => Deref (args [i].l),
 				};
 			var target = self == null ? null : Deref (((IJavaObject) self).Handle);

@@ -52,8 +52,6 @@ namespace AndroidHost.JavaSide {
 
 	[JavaClass ("java/lang/reflect/Method")]
 	public sealed class JMethod : JObject {
-		public JMethod (string name) { Name = name; }
-		public string Name { get; }
 	}
 
 	[JavaClass ("com/mivolix/epsonio/usb/Usb")]
@@ -68,7 +66,7 @@ namespace AndroidHost.JavaSide {
 		public static void initializeOuputLogFunctions ()
 		{
 			mClassOutputLog = Jvm.ClassObject ("com/mivolix/epsonio/usb/Usb");
-			mOutputLogInfoMethod = new JMethod ("outputLogInfo");
+			mOutputLogInfoMethod = new JMethod ();
 		}
 
 		public static void outputLogInfo (object? [] param)
