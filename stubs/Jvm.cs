@@ -14,7 +14,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace AndroidHost {
-	/// <summary>Names the JNI class that a Java-side C# class stands for.</summary>
+	/// <summary>Names the JNI class that a Java-side C# class stands for; its init methods are the Java constructors.</summary>
 	[AttributeUsage (AttributeTargets.Class)]
 	public sealed class JavaClassAttribute : Attribute {
 		public JavaClassAttribute (string name) { Name = name; }
