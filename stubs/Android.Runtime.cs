@@ -73,8 +73,9 @@ namespace Android.Runtime {
 				Array.Copy (java, dest, Math.Min (java.Length, dest.Length));
 				return;
 			}
+			var elementType = dest.GetType ().GetElementType ()!;
 			for (int i = 0; i < Math.Min (java.Length, dest.Length); i++)
-				dest.SetValue (Jvm.Wrap (java.GetValue (i), dest.GetType ().GetElementType ()!), i);
+				dest.SetValue (Jvm.Wrap (java.GetValue (i), elementType), i);
 		}
 
 		public static void CopyArray<T> (IntPtr src, T [] dest) => CopyArray (src, (Array) dest);

@@ -88,7 +88,7 @@ public class UsbTests
 		var buffer = new byte[4];
 		Assert.Equal(0, usb.ReadControl(6, buffer));
 		Assert.Equal(0x1234, BitConverter.ToInt32(buffer));
-		Assert.Equal(8, usb.Handle8());
+		Assert.Equal(8, usb.OpenHandle());
 
 		usb.LogInit();
 		Assert.NotNull(usb.LogClass);
@@ -149,7 +149,7 @@ public class UsbTests
 
 		public int Control(int request, int value) => IoctrlSend(request, value, 4);
 		public int ReadControl(int request, byte[] buffer) => IoctrlRev(request, buffer);
-		public int Handle8() => MHandle;
+		public int OpenHandle() => MHandle;
 		public void LogInit() => InitializeOuputLogFunctions();
 		public void Log(Java.Lang.Object value) => OutputLogInfo(value);
 		public Java.Lang.Class? LogClass { get => MClassOutputLog; set => MClassOutputLog = value!; }

@@ -161,20 +161,14 @@ namespace AndroidHost.JavaSide {
 		object? Native (string name, string signature, params object? [] args)
 		{
 			Jvm.Call (this, "checkHandle", "()V");
-			var all = new object? [args.Length + 1];
-			all [0] = handle;
-			args.CopyTo (all, 1);
-			return Jvm.Call (this, name, signature, all);
+			return Jvm.Call (this, name, signature, [handle, .. args]);
 		}
 
 		void Fire (object? listener, string callback, string signature, params object? [] args)
 		{
 			if (listener == null)
 				return;
-			var all = new object? [args.Length + 1];
-			all [0] = this;
-			args.CopyTo (all, 1);
-			Jvm.Call (listener, callback, signature, all);
+			Jvm.Call (listener, callback, signature, [this, .. args]);
 		}
 
 		// The native layer: each call works on the terminal that the session handle names.

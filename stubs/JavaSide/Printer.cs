@@ -66,10 +66,8 @@ namespace AndroidHost.JavaSide {
 
 		int Command (string name, long handle, Action<PrinterDevice> work, params object? [] args)
 		{
-			var all = new object? [args.Length + 1];
-			all [0] = handle;
-			args.CopyTo (all, 1);
-			Jvm.Call (this, "outputLogCallFunction", LogSignature, name, all);
+			object? [] call = [handle, .. args];
+			Jvm.Call (this, "outputLogCallFunction", LogSignature, name, call);
 			int code = PrinterDevice.ErrorParameter;
 			var device = PrinterDevice.Of (handle);
 			if (device == null) {
