@@ -381,7 +381,7 @@ namespace Com.Mivolix.Epsonio.Usb
             const string __id = "getOnlineDMStatus.([I)I";
             // A fresh Java array is made on every call, and the caller's array is not shared with
             // Java.
-            IntPtr native_onlineStatus = JNIEnv.NewArray ((Array) onlineStatus);
+            IntPtr native_onlineStatus = JNIEnv.NewArray (onlineStatus);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_onlineStatus);
@@ -423,7 +423,7 @@ namespace Com.Mivolix.Epsonio.Usb
         public virtual unsafe int GetOnlineTMStatus (int[] onlineStatus)
         {
             const string __id = "getOnlineTMStatus.([I)I";
-            IntPtr native_onlineStatus = JNIEnv.NewArray ((Array) onlineStatus);
+            IntPtr native_onlineStatus = JNIEnv.NewArray (onlineStatus);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_onlineStatus);
@@ -554,9 +554,9 @@ namespace Com.Mivolix.Epsonio.Usb
             // and the count in readSize must keep its own array references and look at them after
             // the call.
             const string __id = "read.([BII[I[I)I";
-            IntPtr native_data = JNIEnv.NewArray ((Array) data);
-            IntPtr native_timelimit = JNIEnv.NewArray ((Array) timelimit);
-            IntPtr native_readSize = JNIEnv.NewArray ((Array) readSize);
+            IntPtr native_data = JNIEnv.NewArray (data);
+            IntPtr native_timelimit = JNIEnv.NewArray (timelimit);
+            IntPtr native_readSize = JNIEnv.NewArray (readSize);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [5];
                 __args [0] = new JniArgumentValue (native_data);
@@ -624,7 +624,7 @@ namespace Com.Mivolix.Epsonio.Usb
         {
             const string __id = "requestPermission.(Ljava/lang/Object;Ljava/lang/String;[I)I";
             IntPtr native_deviceName = JNIEnv.NewString (deviceName);
-            IntPtr native_timeout = JNIEnv.NewArray ((Array) timeout);
+            IntPtr native_timeout = JNIEnv.NewArray (timeout);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 // A null context becomes a null Java reference rather than an error. Whatever the
@@ -726,9 +726,9 @@ namespace Com.Mivolix.Epsonio.Usb
             // This mirrors Read: data, timelimit and sentSize are marshalled in, and any change
             // the Java side makes is copied back to the caller's arrays in the finally block.
             const string __id = "write.([BII[I[I)I";
-            IntPtr native_data = JNIEnv.NewArray ((Array) data);
-            IntPtr native_timelimit = JNIEnv.NewArray ((Array) timelimit);
-            IntPtr native_sentSize = JNIEnv.NewArray ((Array) sentSize);
+            IntPtr native_data = JNIEnv.NewArray (data);
+            IntPtr native_timelimit = JNIEnv.NewArray (timelimit);
+            IntPtr native_sentSize = JNIEnv.NewArray (sentSize);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [5];
                 __args [0] = new JniArgumentValue (native_data);
